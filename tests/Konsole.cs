@@ -7,7 +7,7 @@ using Xunit;
 
 static class Konsole
 {
-    // Runs the action with Console.Out captured and returns what it printed.
+    // Runs the action with Console.Out captured and returns what it printed, with "\n" line ends.
     public static string Mitschneiden(Action aktion)
     {
         TextWriter vorher = Console.Out;
@@ -15,7 +15,7 @@ static class Konsole
         Console.SetOut(puffer);
         try { aktion(); }
         finally { Console.SetOut(vorher); }
-        return puffer.ToString();
+        return puffer.ToString().Replace("\r", "");
     }
 
     public static string Hauptprogramm(Type typ)

@@ -6,7 +6,7 @@ public class SaeugetierTests
     [Fact]
     public void Hauptprogramm_zeigt_vier_Tiere_mit_ihrem_Laut()
     {
-        string ausgabe = Konsole.Hauptprogramm(typeof(Pferd)).Replace("\r", "");
+        string ausgabe = Konsole.Hauptprogramm(typeof(Pferd));
 
         Assert.Contains("Es hat die Fellfarbe\t: orange\nDas Tier hat den Felltyp: buschig\nEs macht\t\t: Miau", ausgabe);
         Assert.Contains("Es hat die Fellfarbe\t: kreidebleich\nDas Tier hat den Felltyp: gekraust\nEs macht\t\t: Wau", ausgabe);
@@ -21,19 +21,19 @@ public class SaeugetierTests
     {
         Assert.Equal(
             "\nDas Tier der Spezies\t: Pferd hat folgende Merkmale:\n\nEs heißt\t\t: P\nEs ist\t\t\t: 9 Jahre alt\nEs hat die Fellfarbe\t: weiß\nEs schleppt max.\t: 270 kg\n",
-            Konsole.Mitschneiden(new Pferd("P", 9, "weiß", 270).Drucken).Replace("\r", ""));
+            Konsole.Mitschneiden(new Pferd("P", 9, "weiß", 270).Drucken));
         Assert.EndsWith("Kuh hat folgende Merkmale:\n\nEs heißt\t\t: K\nEs ist\t\t\t: 4 Jahre alt\nEs hat die Fellfarbe\t: lila\nEs gibt\t\t\t: 11 Liter Milch am Tag\n",
-            Konsole.Mitschneiden(new Kuh("K", 4, "lila", 11).Drucken).Replace("\r", ""));
+            Konsole.Mitschneiden(new Kuh("K", 4, "lila", 11).Drucken));
         Assert.EndsWith("Hund hat folgende Merkmale:\n\nEs heißt\t\t: H\nEs ist\t\t\t: 2 Jahre alt\nEs hat die Fellfarbe\t: grau\nDas Tier hat den Felltyp: kurz\n",
-            Konsole.Mitschneiden(new Hund("H", 2, "grau", "kurz").Drucken).Replace("\r", ""));
+            Konsole.Mitschneiden(new Hund("H", 2, "grau", "kurz").Drucken));
     }
 
     [Fact]
     public void Gib_Laut_gibt_den_Laut_jeder_Art_aus()
     {
-        Assert.Equal("Es macht\t\t: Wiher\n", Konsole.Mitschneiden(new Pferd("P", 1, "f", 1).Gib_Laut).Replace("\r", ""));
-        Assert.Equal("Es macht\t\t: Muh\n", Konsole.Mitschneiden(new Kuh("K", 1, "f", 1).Gib_Laut).Replace("\r", ""));
-        Assert.Equal("Es macht\t\t: Wau\n", Konsole.Mitschneiden(new Hund("H", 1, "f", "t").Gib_Laut).Replace("\r", ""));
-        Assert.Equal("Es macht\t\t: Miau\n", Konsole.Mitschneiden(new Katze("K", 1, "f", "t").Gib_Laut).Replace("\r", ""));
+        Assert.Equal("Es macht\t\t: Wiher\n", Konsole.Mitschneiden(new Pferd("P", 1, "f", 1).Gib_Laut));
+        Assert.Equal("Es macht\t\t: Muh\n", Konsole.Mitschneiden(new Kuh("K", 1, "f", 1).Gib_Laut));
+        Assert.Equal("Es macht\t\t: Wau\n", Konsole.Mitschneiden(new Hund("H", 1, "f", "t").Gib_Laut));
+        Assert.Equal("Es macht\t\t: Miau\n", Konsole.Mitschneiden(new Katze("K", 1, "f", "t").Gib_Laut));
     }
 }

@@ -34,7 +34,7 @@ public class TontraegerTests
         string ausgabe = Konsole.Mitschneiden(() => angenommen = cd.song_aufnehmen("zuviel", 300));
 
         Assert.False(angenommen);
-        Assert.Equal("Song: zuviel konnte nicht mehr aufgenommen werden - Tracklist ist schon voll!\n", ausgabe.Replace("\r", ""));
+        Assert.Equal("Song: zuviel konnte nicht mehr aufgenommen werden - Tracklist ist schon voll!\n", ausgabe);
         Assert.Equal(20, cd.Songanzahl);
         Assert.Equal(390, cd.Gesamtspielzeit);
         Assert.Equal(19, cd.Durchschnittssongdauer);
@@ -47,7 +47,7 @@ public class TontraegerTests
         for (int i = 1; i <= 10; i++)
             lp.song_aufnehmen("s" + i, i == 10 ? 3725 - 9 * 61 : 61);
 
-        string[] zeilen = Konsole.Mitschneiden(lp.Drucken).Replace("\r", "").Split('\n');
+        string[] zeilen = Konsole.Mitschneiden(lp.Drucken).Split('\n');
 
         Assert.Equal("RPM\t\t\t: 33", zeilen[0]);
         Assert.Equal("Genre\t\t\t: g", zeilen[1]);
