@@ -50,7 +50,7 @@ namespace t2h3
 
             Console.WriteLine("************************************************************************\n");
             // GetType reports the runtime class, so the heading shows the concrete subclass name.
-            Console.WriteLine("Bein Tonträger handelt es sich um folenden Typ: "+ Ali_Muffa_CD.GetType().Name.ToString()+" mit folgenden Details:\n");
+            Console.WriteLine("Bein Tonträger handelt es sich um folenden Typ: "+ Ali_Muffa_CD.GetType().Name+" mit folgenden Details:\n");
 
             Ali_Muffa_CD.Drucken();
             Console.WriteLine("");
@@ -78,7 +78,7 @@ namespace t2h3
             Didi_LP.song_aufnehmen("Wieder alles im Eimer", 195);
 
             Console.WriteLine("************************************************************************\n");
-            Console.WriteLine("Bein Tonträger handelt es sich um folenden Typ: " + Didi_LP.GetType().Name.ToString() + " mit folgenden Details:\n");
+            Console.WriteLine("Bein Tonträger handelt es sich um folenden Typ: " + Didi_LP.GetType().Name + " mit folgenden Details:\n");
 
             // The variable's type is LP, so this calls the LP version, which prints the speed
             // before the base details.
@@ -92,7 +92,7 @@ namespace t2h3
             Madonna_Single.song_aufnehmen("White Heat", 265);
 
             Console.WriteLine("************************************************************************\n");
-            Console.WriteLine("Bein Tonträger handelt es sich um folenden Typ: " + Madonna_Single.GetType().Name.ToString() + " mit folgenden Details:\n");
+            Console.WriteLine("Bein Tonträger handelt es sich um folenden Typ: " + Madonna_Single.GetType().Name + " mit folgenden Details:\n");
 
             // The single class declares no Drucken of its own, so this runs the base method and
             // prints no speed line.
