@@ -11,9 +11,6 @@ namespace t2h3
 
         // for 20 songs at once, lol. We need to know their length in seconds.
         private song[] songs = new song[20];
-        /// <summary>
-        /// The loop counter is a field, so every loop in this class shares and overwrites it.
-        /// </summary>
         private string albumtitel;
         private string genre;
         private string interpret;
@@ -27,6 +24,9 @@ namespace t2h3
         /// The sum of all track lengths in seconds, rebuilt from scratch on every add.
         /// </summary>
         private int gesamtspielzeit;
+        /// <summary>
+        /// The loop counter is a field, so every loop in this class shares and overwrites it.
+        /// </summary>
         int x;
         /// <summary>
         /// The 1-based index of the last slot filled, which is also the number of tracks because
